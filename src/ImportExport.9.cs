@@ -57,12 +57,12 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy.SpiraImp
             // If nothing is subscribed when the reply arrives, the result is dropped. That
             // includes any error or cancellation, because asynchronous failures are never thrown;
             // they only reach subscribers through Error.
-            if ((this.Requirement_Create2Completed != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args keep the raw Results array alongside Error, Cancelled and
                 // the caller's userState. userState comes back unchanged, so a caller with several
                 // calls in flight can match each result to its request.
-                this.Requirement_Create2Completed(this, new Requirement_Create2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new Requirement_Create2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,12 +92,12 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy.SpiraImp
         }
         
         private void OnRequirement_AddTestCoverageOperationCompleted(object arg) {
-            if ((this.Requirement_AddTestCoverageCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Requirement_AddTestCoverage returns nothing, so the plain
                 // AsyncCompletedEventArgs is enough. It reports only error, cancellation and
                 // userState, and a handler learns of success only by Error being null.
-                this.Requirement_AddTestCoverageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,11 +123,11 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy.SpiraImp
         }
         
         private void OnRequirement_RemoveTestCoverageOperationCompleted(object arg) {
-            if ((this.Requirement_RemoveTestCoverageCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Coverage removal returns nothing, so only error, cancellation and userState
                 // reach the handler.
-                this.Requirement_RemoveTestCoverageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,6 +525,13 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy.SpiraImp
             // the token through the completion event.
             this.InvokeAsync("TestCase_CreateParameterToken", new object[] {
                         parameterName}, this.TestCase_CreateParameterTokenOperationCompleted, userState);
+        }
+        
+        private void OnTestCase_CreateParameterTokenOperationCompleted(object arg) {
+            if ((this.TestCase_CreateParameterTokenCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.TestCase_CreateParameterTokenCompleted(this, new TestCase_CreateParameterTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

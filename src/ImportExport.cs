@@ -209,6 +209,108 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy.SpiraImp
         
         private System.Threading.SendOrPostCallback Connection_ConnectToProjectOperationCompleted;
         
+        private DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventHandler n;
+        
+        private DataMapping_RetrieveProjectMappingsCompletedEventHandler o;
+        
+        private DataMapping_RetrieveUserMappingsCompletedEventHandler p;
+        
+        private DataMapping_AddUserMappingsCompletedEventHandler q;
+        
+        private DataMapping_RetrieveArtifactMappingsCompletedEventHandler r;
+        
+        private DataMapping_AddArtifactMappingsCompletedEventHandler s;
+        
+        private DataMapping_RemoveArtifactMappingsCompletedEventHandler t;
+        
+        private CustomProperty_RetrieveProjectPropertiesCompletedEventHandler u;
+        
+        private System_GetProductVersionCompletedEventHandler v;
+        
+        private System_GetSettingsCompletedEventHandler w;
+        
+        private Project_CreateCompletedEventHandler x;
+        
+        private Project_DeleteCompletedEventHandler y;
+        
+        private Project_RetrieveCompletedEventHandler z;
+        
+        private ProjectRole_RetrieveCompletedEventHandler aa;
+        
+        private Project_RetrieveByIdCompletedEventHandler ab;
+        
+        private Project_AddCustomListCompletedEventHandler ac;
+        
+        private Project_AddCustomListValueCompletedEventHandler ad;
+        
+        private Project_RetrieveCustomPropertiesCompletedEventHandler ae;
+        
+        private Project_SaveCustomPropertiesCompletedEventHandler af;
+        
+        private Document_AddFileCompletedEventHandler ag;
+        
+        private Document_AddUrlCompletedEventHandler ah;
+        
+        private User_CreateCompletedEventHandler ai;
+        
+        private User_RetrieveByIdCompletedEventHandler aj;
+        
+        private User_RetrieveByUserNameCompletedEventHandler ak;
+        
+        private Incident_RetrieveCompletedEventHandler al;
+        
+        private Incident_RetrieveNewCompletedEventHandler am;
+        
+        private Incident_RetrieveForOwnerCompletedEventHandler an;
+        
+        private Incident_RetrieveResolutionsCompletedEventHandler ao;
+        
+        private Incident_AddResolutionsCompletedEventHandler ap;
+        
+        private Incident_RetrieveByIdCompletedEventHandler aq;
+        
+        private Incident_UpdateCompletedEventHandler ar;
+        
+        private Incident_CreateCompletedEventHandler at;
+        
+        private Incident_AddSeverityCompletedEventHandler au;
+        
+        private Incident_AddTypeCompletedEventHandler av;
+        
+        private Incident_AddStatusCompletedEventHandler aw;
+        
+        private Incident_AddPriorityCompletedEventHandler ax;
+        
+        private Incident_RetrievePrioritiesCompletedEventHandler ay;
+        
+        private Incident_RetrieveSeveritiesCompletedEventHandler az;
+        
+        private Incident_RetrieveTypesCompletedEventHandler ba;
+        
+        private Incident_RetrieveStatusesCompletedEventHandler bb;
+        
+        private Release_RetrieveCompletedEventHandler bc;
+        
+        private Release_Retrieve2CompletedEventHandler bd;
+        
+        private Release_RetrieveByIdCompletedEventHandler be;
+        
+        private Release_UpdateCompletedEventHandler bf;
+        
+        private Release_AddTestMappingCompletedEventHandler bg;
+        
+        private Release_RemoveTestMappingCompletedEventHandler bh;
+        
+        private Release_CreateCompletedEventHandler bi;
+        
+        private Requirement_Create1CompletedEventHandler bj;
+        
+        private Requirement_Create2CompletedEventHandler bk;
+        
+        private Requirement_AddTestCoverageCompletedEventHandler bl;
+        
+        private Requirement_RemoveTestCoverageCompletedEventHandler bm;
+        
         private bool useDefaultCredentialsSetExplicitly;
                
         public ImportExport() {
@@ -269,5 +371,35 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy.SpiraImp
         public event DataMapping_RetrieveFieldValueMappingsCompletedEventHandler DataMapping_RetrieveFieldValueMappingsCompleted;
         
         public event DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler DataMapping_RetrieveCustomPropertyMappingCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/Connection_Authenticate", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Connection_Authenticate(string userName, string password) {
+            object[] results = this.Invoke("Connection_Authenticate", new object[] {
+                        userName,
+                        password});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.branonor.com/SpiraTest/Services/v2.2/Connection_ConnectToProject", RequestNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", ResponseNamespace="http://www.branonor.com/SpiraTest/Services/v2.2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Connection_ConnectToProject(int projectId) {
+            object[] results = this.Invoke("Connection_ConnectToProject", new object[] {
+                        projectId});
+            return ((bool)(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
