@@ -83,7 +83,7 @@ namespace SpiraLinkCheckinPolicy.Tests
             return result;
         }
 
-        /// <summary>Enters settings in the dialog and confirms them with OK.</summary>
+        /// <summary>Enters settings in a new policy's dialog and confirms them with OK.</summary>
         public static SpiraLinkPolicy Configure(string url, int projectId = 1, bool requirements = true, bool tasks = true, bool incidents = true, bool enabled = true)
         {
             SpiraLinkPolicy policy = new SpiraLinkPolicy();
@@ -93,7 +93,8 @@ namespace SpiraLinkCheckinPolicy.Tests
                 form.SpiraServer = url;
                 form.SpiraUserName = "alice";
                 form.SpiraPassword = "secret";
-                form.ProjectID = projectId;
+                // As typing does: the field's own text, not its value.
+                form.Controls.OfType<NumericUpDown>().Single().Text = projectId.ToString();
                 form.AllowLinksToRequirements = requirements;
                 form.AllowLinksToTasks = tasks;
                 form.AllowLinksToIncidents = incidents;

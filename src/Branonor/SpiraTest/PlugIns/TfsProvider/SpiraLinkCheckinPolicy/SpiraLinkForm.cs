@@ -57,9 +57,21 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy
             set { this.txtPassword.Text = value; }
         }
 
+        /// <summary>
+        /// The ID that the field shows. Mono's NumericUpDown can miss an edit typed after its value
+        /// was set to what it already showed, so the text is read, kept within the field's range.
+        /// </summary>
         public int ProjectID
         {
-            get { return (int)this.numProjectID.Value; }
+            get
+            {
+                decimal shown;
+                if (!decimal.TryParse(this.numProjectID.Text, out shown))
+                {
+                    return (int)this.numProjectID.Value;
+                }
+                return (int)Math.Min(Math.Max(shown, this.numProjectID.Minimum), this.numProjectID.Maximum);
+            }
             set { this.numProjectID.Value = value; }
         }
 
