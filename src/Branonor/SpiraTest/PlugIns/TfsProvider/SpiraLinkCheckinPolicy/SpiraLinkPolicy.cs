@@ -212,9 +212,9 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy
                     //Need to make sure the links exist in the Spira database
                     int artifactId = int.Parse(match.Value.Substring(4, 6));
                     // The ID is the six digits after the four-character prefix, e.g. [RQ:000123]
-                    // gives 123; the regex guarantees digits, so the parse cannot fail. A null
-                    // result means the item does not exist or is not visible in the connected
-                    // project.
+                    // gives 123. \d also matches non-ASCII digits, which int.Parse refuses, and
+                    // Evaluate turns that exception into a failure. A null result means the item
+                    // does not exist or is not visible in the connected project.
                     RemoteRequirement requirement = spiraServer.Requirement_RetrieveById(artifactId);
                     if (requirement == null)
                     {
