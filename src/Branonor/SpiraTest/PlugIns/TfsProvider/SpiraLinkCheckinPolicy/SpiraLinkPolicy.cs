@@ -29,12 +29,12 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy
         private bool _AllowLinksToIncidents = true;
 
         //Regular expressions used to validate links
-        [NonSerialized]
-        private Regex reqRegEx = new Regex(@"\[[Rr][Qq]:\d{6}\]");
         /// <summary>
         /// The regex fields are not restored on deserialization and are null afterwards, which is
         /// why Evaluate rebuilds them.
         /// </summary>
+        [NonSerialized]
+        private Regex reqRegEx = new Regex(@"\[[Rr][Qq]:\d{6}\]");
         [NonSerialized]
         private Regex taskRegEx = new Regex(@"\[[Tt][Kk]:\d{6}\]");
         [NonSerialized]
@@ -118,9 +118,9 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy
             else
             {
                 //Instantiate the regular expressions here since they are not serialized
-                this.reqRegEx = new Regex(@"\[[Rr][Qq]:\d{6}\]");
                 // This must run before any LookFor call, since a deserialized instance would
                 // otherwise match against a null regex.
+                this.reqRegEx = new Regex(@"\[[Rr][Qq]:\d{6}\]");
                 this.taskRegEx = new Regex(@"\[[Tt][Kk]:\d{6}\]");
                 this.incidentRegEx = new Regex(@"\[[Ii][Nn]:\d{6}\]");
 
@@ -130,7 +130,7 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy
                     //Next access server and get the session id
                     using (ImportExport spiraImportExport = new ImportExport())
                     {
-                        CookieContainer cookieContainer = new CookieContainer(); ;
+                        CookieContainer cookieContainer = new CookieContainer();
                         // The server URL is joined as typed, so a trailing slash in the setting
                         // gives a double slash before Services.
                         spiraImportExport.Url = this._SpiraServerURL + "/Services/v2_2/ImportExport.asmx";
@@ -222,7 +222,7 @@ namespace Branonor.SpiraTest.PlugIns.TfsProvider.SpiraLinkCheckinPolicy
                     }
                 }
             }
-        }//LookForRequrimentMatch
+        }//LookForRequirementMatch
 
         /// <summary>
         /// Looks a match in the comments for tasks
